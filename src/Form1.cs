@@ -38,6 +38,16 @@ namespace WindowsApplication1
             }
         }
 
+        private void LoadSerialport()
+        {
+            this.ComboBox1.Items.Clear();
+            this.ComboBox1.Items.AddRange(global::System.IO.Ports.SerialPort.GetPortNames());
+            if (this.ComboBox1.Items.Count > 0)
+            {
+                this.ComboBox1.SelectedIndex = 0;
+            }
+        }
+
         private void Button10_Click(object sender, EventArgs e)
         {
 		try
