@@ -213,9 +213,8 @@ namespace WindowsApplication1
                     this.UARTx_BUSY = 1;
                     string received = "";
                     int length = this.UARTx_BUF_LEN;
-                    // Runs to length inclusive, so the trailing 0 written by the receive handler
-                    // is also copied into the string.
-                    for (int index = 0; index <= length; index = checked(index + 1))
+                    // Stops before the trailing 0 written by the receive handler.
+                    for (int index = 0; index < length; index = checked(index + 1))
                     {
                         received = received + Conversions.ToString(Strings.Chr(this.UARTx_BUF[index]));
                     }

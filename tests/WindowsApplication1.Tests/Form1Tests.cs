@@ -102,6 +102,22 @@ namespace WindowsApplication1.Tests
             }
         }
 
+        [Fact]
+        public void AReplyShowsInTheStatusBarAsItWasSent()
+        {
+            using (Form1 form = this.Opened())
+            {
+                this.pty.FarEnd.Write("+0123+0045\r\n");
+                PumpUntil(() =>
+                {
+                    Launcher.RaiseDataReceived();
+                    return form.ToolStripStatusLabel2.Text != "";
+                });
+
+                Assert.Equal("+0123+0045\r\n", form.ToolStripStatusLabel2.Text);
+            }
+        }
+
         private static Form1 Shown()
         {
             var form = new Form1();
