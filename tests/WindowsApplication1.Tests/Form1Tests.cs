@@ -23,6 +23,24 @@ namespace WindowsApplication1.Tests
         }
 
         [Fact]
+        public void StartOpensTheMainWindow()
+        {
+            Form opened = null;
+            EventHandler close = null;
+            close = (sender, e) =>
+            {
+                Application.Idle -= close;
+                opened = Application.OpenForms[0];
+                opened.Close();
+            };
+            Application.Idle += close;
+
+            typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
+
+            Assert.IsType<Form1>(opened);
+        }
+
+        [Fact]
         public void CheckListsTheSerialPortsAndSelectsTheFirst()
         {
             using (Form1 form = Shown())
