@@ -81,26 +81,34 @@ namespace WindowsApplication1
 
         private void Timer3_Tick(object sender, EventArgs e)
         {
+            // The receive handler restarts the count under the same lock on its own thread.
+            lock (this.UARTx_BUF)
             this.RX_TIMEOUT = checked(this.RX_TIMEOUT + 1);
         }
 
         /// <summary>
         /// Runs on a serial-port worker thread, not the UI thread. Appends each byte at
         /// UARTx_BUF_LEN and writes a 0 after it, so the buffer always ends in a terminator; bytes
-        /// are dropped while UARTx_BUSY is 1.
+        /// are dropped while UARTx_BUSY is 1, and read but not kept once the buffer is full.
         /// </summary>
         private void SerialPort1_DataReceived(object sender, global::System.IO.Ports.SerialDataReceivedEventArgs e)
         {
             if (this.UARTx_BUSY != 1)
             {
+                // Timer2 drains and resets the buffer under the same lock.
+                lock (this.UARTx_BUF)
                 checked
                 {
                     int count = SerialPort1.BytesToRead;
                     for (int i = 1; i <= count; i++)
                     {
-                        this.UARTx_BUF[this.UARTx_BUF_LEN] = (byte)this.SerialPort1.ReadByte();
-                        this.UARTx_BUF[this.UARTx_BUF_LEN + 1] = 0;
-                        this.UARTx_BUF_LEN = this.UARTx_BUF_LEN + 1;
+                        byte data = (byte)this.SerialPort1.ReadByte();
+                        if (this.UARTx_BUF_LEN < this.UARTx_BUF.Length - 1)
+                        {
+                            this.UARTx_BUF[this.UARTx_BUF_LEN] = data;
+                            this.UARTx_BUF[this.UARTx_BUF_LEN + 1] = 0;
+                            this.UARTx_BUF_LEN = this.UARTx_BUF_LEN + 1;
+                        }
                         // Any byte restarts the silence count that Timer2 uses to decide a reply
                         // is complete.
                         this.RX_TIMEOUT = 0;
@@ -136,6 +144,7 @@ namespace WindowsApplication1
             {
                 ProjectData.SetProjectError(exception1);
                 Exception exception = exception1;
+                this.ToolStripStatusLabel2.Text = "Port Write Err";
                 ProjectData.ClearProjectError();
             }
         }
@@ -204,6 +213,8 @@ namespace WindowsApplication1
             // Stopping the timer while the buffer is drained keeps a second tick from re-entering
             // before the reset below.
             this.Timer2.Stop();
+            // The receive handler fills the buffer under the same lock on its own thread.
+            lock (this.UARTx_BUF)
             if (this.RX_TIMEOUT > 2)
             {
                 if (this.UARTx_BUF_LEN > 0)

@@ -136,6 +136,21 @@ namespace WindowsApplication1.Tests
             }
         }
 
+        [Fact]
+        public void AReplyLongerThanTheBufferShowsItsStart()
+        {
+            using (Form1 form = this.Opened())
+            {
+                string reply = string.Concat(Enumerable.Repeat("+0123+0045\r\n", 100));
+                this.pty.FarEnd.Write(reply);
+                PumpUntil(() => form.SerialPort1.BytesToRead >= reply.Length);
+                Launcher.RaiseDataReceived();
+                PumpUntil(() => form.ToolStripStatusLabel2.Text != "");
+
+                Assert.Equal(reply.Substring(0, 14), form.ToolStripStatusLabel2.Text);
+            }
+        }
+
         private static Form1 Shown()
         {
             var form = new Form1();
