@@ -30,10 +30,9 @@ namespace WindowsApplication1
             {
                 this.LoadSerialport();
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
+                ProjectData.SetProjectError(exception);
                 ProjectData.ClearProjectError();
             }
         }
@@ -69,10 +68,9 @@ namespace WindowsApplication1
             }
             
            }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
+                ProjectData.SetProjectError(exception);
                 this.ToolStripStatusLabel2.Text = "Port Open Err";
                 this.Button10.Text = "OPEN";
                 ProjectData.ClearProjectError();
@@ -140,10 +138,9 @@ namespace WindowsApplication1
                     this.TX_BUF = "";
                 }
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
+                ProjectData.SetProjectError(exception);
                 this.ToolStripStatusLabel2.Text = "Port Write Err";
                 ProjectData.ClearProjectError();
             }
