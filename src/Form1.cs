@@ -235,7 +235,6 @@ namespace WindowsApplication1
                 this.UARTx_BUF_LEN = 0;
                 this.UARTx_BUF[0] = 0;
                 this.UARTx_BUSY = 0;
-                this.UARTx_BUSY = 0;
             }
 
             this.Timer2.Start();
