@@ -220,11 +220,10 @@ namespace WindowsApplication1
                     // turned into text.
                     this.UARTx_BUSY = 1;
                     string received = "";
-                    int length = this.UARTx_BUF_LEN;
                     // Stops before the trailing 0 written by the receive handler.
-                    for (int index = 0; index < length; index = checked(index + 1))
+                    for (int index = 0; index < this.UARTx_BUF_LEN; index++)
                     {
-                        received = received + Conversions.ToString(Strings.Chr(this.UARTx_BUF[index]));
+                        received = received + Strings.Chr(this.UARTx_BUF[index]);
                     }
                     // The status bar shows only the first 14 characters of a reply.
                     this.ToolStripStatusLabel2.Text = Strings.Mid(received, 1, 14);
